@@ -5,9 +5,10 @@ namespace Selvatix.Brimeren
 {
     /// <summary>
     /// A plain set of sidebar colours. Each property is a Color struct, so an unset one is
-    /// Color.Empty rather than null. No fallback colours are applied here.
+    /// Color.Empty rather than null. No fallback colours are applied here. As a record it compares
+    /// by value, so two sets holding the same colours are equal.
     /// </summary>
-    public class SidebarColors
+    public record SidebarColors
     {
         public Color FondoGeneral { get; set; }
         public Color FondoHeader { get; set; }

@@ -262,7 +262,6 @@ namespace Selvatix.Brimeren
             sidebar.DragRelateTabClick += (s, e) => sidebar.ActivarTabDragRelate();
 
             panelContentHost.Controls.Add(sidebar);
-            panelContentHost.Controls.SetChildIndex(sidebar, 0);
 
             LoadDashboardCards();
         }

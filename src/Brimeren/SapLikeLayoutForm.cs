@@ -119,6 +119,14 @@ namespace Selvatix.Brimeren
                 Padding = new Padding(14, 0, 0, 0)
             };
 
+            // The two labels fill the logo block, so they start the same drag as the block.
+            foreach (Label label in new[] { lblAppName, lblCompany })
+            {
+                label.MouseDown += TopBar_MouseDown;
+                label.MouseMove += TopBar_MouseMove;
+                label.MouseUp += TopBar_MouseUp;
+            }
+
             panelLogo.Controls.Add(lblCompany);
             panelLogo.Controls.Add(lblAppName);
 

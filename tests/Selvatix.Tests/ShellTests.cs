@@ -182,6 +182,24 @@ namespace Selvatix.Tests
         }
 
         [Fact]
+        public void Window_DraggingTheLogoBlockMovesTheWindow()
+        {
+            Point start = form.Location;
+            var press = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            foreach (string part in new[] { "panelTopBar", "lblCompany" })
+            {
+                Control grip = Field<Control>(form, part);
+                Cursor.Position = new Point(300, 200);
+                Raise(grip, "OnMouseDown", press);
+                Cursor.Position = new Point(330, 180);
+                Raise(grip, "OnMouseMove", press);
+                Raise(grip, "OnMouseUp", press);
+            }
+
+            Assert.Equal(new Point(start.X + 60, start.Y - 40), form.Location);
+        }
+
+        [Fact]
         public void Window_MaximiseButtonSwitchesState()
         {
             // Without a window manager, as under Xvfb, a shown window keeps its state; this form

@@ -42,7 +42,7 @@ namespace Selvatix.Brimeren
         {
             InitializeComponent();
             // ShowAlways lets tooltips appear even when the form is not active.
-            toolTipMenu = new ToolTip();
+            toolTipMenu = new ToolTip(components);
             toolTipMenu.ShowAlways = true;
             ConfigurarControl();
         }
@@ -290,11 +290,18 @@ namespace Selvatix.Brimeren
         }
 
         /// <summary>
-        /// Replaces the visible nodes only. Search keeps filtering _originalNodes, which this
-        /// method leaves unchanged.
+        /// Replaces the visible nodes. A caller's list also becomes _originalNodes, the source that
+        /// search filters; FiltrarNodos passes its filtered copies with comoOrigen false.
         /// </summary>
-        public void CargarNodos(List<TreeNodeData> items)
+        public void CargarNodos(List<TreeNodeData> items, bool comoOrigen = true)
         {
+            if (comoOrigen && items != _originalNodes)
+            {
+                _originalNodes.Clear();
+                if (items != null)
+                    _originalNodes.AddRange(items);
+            }
+
             treeMenu.BeginUpdate();
             treeMenu.Nodes.Clear();
 
@@ -508,7 +515,7 @@ namespace Selvatix.Brimeren
                     filtrados.Add(nodoFiltrado);
             }
 
-            CargarNodos(filtrados);
+            CargarNodos(filtrados, false);
         }
 
         /// <summary>

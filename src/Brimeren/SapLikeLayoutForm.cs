@@ -372,7 +372,9 @@ namespace Selvatix.Brimeren
         private void LoadDummyModule(string moduleName)
         {
             // Replaces whatever is shown, including the dashboard cards, with this module's
-            // placeholder.
+            // placeholder. The old controls are disposed so their handles are released.
+            for (int i = panelContent.Controls.Count - 1; i >= 0; i--)
+                panelContent.Controls[i].Dispose();
             panelContent.Controls.Clear();
 
             Panel pnl = new Panel

@@ -40,6 +40,13 @@ namespace Selvatix.Tests
             Assert.All(tree.Nodes.Cast<TreeNode>(), n => Assert.True(n.IsExpanded));
             Assert.Same(tree.Nodes[0], tree.SelectedNode);
 
+            // Search filters the caller's menu, not the sample it replaced.
+            Raise(sidebar.SearchTextBox, "OnGotFocus", EventArgs.Empty);
+            Assert.Equal(new[] { "Sales", "Stock" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            sidebar.SearchTextBox.Text = "item";
+            Assert.Equal("Stock", Assert.Single(tree.Nodes.Cast<TreeNode>()).Text);
+            Assert.Equal("Items", tree.SelectedNode.Text);
+
             sidebar.Colors = ModernSidebarTreeView.TemaSidebar.Bee;
             Assert.Equal(ModernSidebarTreeView.TemaSidebar.Bee.FondoTree, tree.BackColor);
             Assert.Equal(ModernSidebarTreeView.TemaSidebar.Bee.FondoGeneral, sidebar.BackColor);

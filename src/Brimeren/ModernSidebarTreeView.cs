@@ -668,10 +668,7 @@ namespace Selvatix.Brimeren
             if (items != null)
             {
                 foreach (TreeNodeData item in items)
-                {
-                    var node = CrearNodo(item);
-                    treeMenu.Nodes.Add(node);
-                }
+                    treeMenu.Nodes.Add(CrearNodo(item));
             }
 
             // A null or blank filter means restore the saved state exactly instead of
@@ -818,10 +815,7 @@ namespace Selvatix.Brimeren
             if (items != null)
             {
                 foreach (TreeNodeData item in items)
-                {
-                    var node = CrearNodo(item);
-                    treeMenu.Nodes.Add(node);
-                }
+                    treeMenu.Nodes.Add(CrearNodo(item));
             }
 
             // Restaurar estados de expansión guardados

@@ -340,17 +340,13 @@ namespace Selvatix.Brimeren
 
             // Both alphas follow a sine arch: 0 at start and end, highest mid-move (55 and 22 at
             // 0.5). They stay inside the 0..255 range that Color.FromArgb requires.
-            int blur =
+            overlay.BlurAlpha =
                 (int)(55 *
                 Math.Sin(progreso * Math.PI));
 
-            int fade =
+            overlay.FadeAlpha =
                 (int)(22 *
                 Math.Sin(progreso * Math.PI));
-
-            overlay.BlurAlpha = blur;
-
-            overlay.FadeAlpha = fade;
 
             overlay.Invalidate();
         }
